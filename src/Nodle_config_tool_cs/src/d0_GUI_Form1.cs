@@ -146,6 +146,8 @@ namespace Nodle_Config_Tool
 
         public void ApplicationExit()
         {
+            TimerInterfacesCheck.Dispose();
+            tDmxInIcon.Dispose();
             Marshal.FreeHGlobal(BufferOut);
             Marshal.FreeHGlobal(BufferIn);
             NodleWrapper.CloseAllLinks();
@@ -1635,7 +1637,7 @@ namespace Nodle_Config_Tool
 
         private void WriteConsoleLine(string value, object arg0 = null, object arg1 = null, object arg2 = null)
         {
-            txtConsole.AppendText(String.Format((value + Environment.NewLine), arg0, arg1, arg2));
+            txtConsole.Invoke(new Action(() => txtConsole.AppendText(String.Format((value + Environment.NewLine), arg0, arg1, arg2))));
         }
 
         #endregion
