@@ -45,10 +45,15 @@ namespace Nodle_Config_Tool.Tests
                 "3:" + R4SSerial + ":1.0.0", "9:" + Unknown + ":1.0.0"));
         }
 
-        public FormDriver(bool dev = false, bool calrotix = false)
+        // calrotix: started with -calrotix, answering the dialog that opens at start
+        public FormDriver(bool dev = false, Action<Form> calrotix = null)
         {
             Program.DevFunctionsUnlocked = dev;
-            Program.CalrotixModeActive = calrotix;
+            Program.CalrotixModeActive = calrotix != null;
+            if (calrotix != null)
+            {
+                _answers.Enqueue(calrotix);
+            }
             _dialogTimer.Tick += AnswerDialogs;
             _dialogTimer.Start();
             Form = new Form1();

@@ -849,7 +849,7 @@ namespace Nodle_Config_Tool
 
         private void HeartbeatWatchdog()
         {
-            swHeartbeat.Start();
+            swHeartbeat.Restart();
             Thread.CurrentThread.Name = "Heartbeat";
 
             while (ConnectionStatus)
