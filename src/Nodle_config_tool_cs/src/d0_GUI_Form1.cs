@@ -1113,6 +1113,7 @@ namespace Nodle_Config_Tool
             {
                 dmxOut[i] = 0;
             }
+            SendDMX(dmxOut);
             foreach (Control control in tblDMXOutControls.Controls)
             {
                 if (control is TrackBar)
