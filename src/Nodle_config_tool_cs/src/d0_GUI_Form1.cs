@@ -629,6 +629,7 @@ namespace Nodle_Config_Tool
             if (!deviceLabel.Equals(txtDeviceLabel.Text))
             {
                 NodleWrapper.Set_Device_Label(ref Interface, txtDeviceLabel.Text);
+                deviceLabel = txtDeviceLabel.Text;
             }
             //Nodle timings for DMX
             NodleWrapper.SetInterfaceAdvTxConfig(ref Interface, repInterbytetime, breaktime, marktime,
@@ -1613,7 +1614,6 @@ namespace Nodle_Config_Tool
             if (!String.Equals(newLabel, deviceLabel))
             {
                 txtDeviceLabel.ForeColor = Color.Orange;
-                deviceLabel = newLabel;
             }
         }
 
