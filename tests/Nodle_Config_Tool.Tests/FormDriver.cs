@@ -83,7 +83,9 @@ namespace Nodle_Config_Tool.Tests
 
         public void ClickMenu(string item)
         {
-            ((ToolStripMenuItem) Form.MainMenuStrip.Items.Find(item, true).Single()).PerformClick();
+            Form.MainMenuStrip.Items.Cast<ToolStripMenuItem>()
+                .SelectMany(menu => new[] { menu }.Concat(menu.DropDownItems.Cast<ToolStripMenuItem>()))
+                .Single(i => i.Name == item).PerformClick();
             Pump();
         }
 

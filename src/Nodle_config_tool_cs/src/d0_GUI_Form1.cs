@@ -1242,8 +1242,8 @@ namespace Nodle_Config_Tool
             switch (interfaceType)
             {
                 case NODLE_R4S:
-                    firmwarePath = AppDomain.CurrentDomain.BaseDirectory + @"firmware\Nodle_R4S.bin";
-                    utilpath = AppDomain.CurrentDomain.BaseDirectory + @"util\dfu-st.exe";
+                    firmwarePath = AppDomain.CurrentDomain.BaseDirectory + @"firmware/Nodle_R4S.bin";
+                    utilpath = AppDomain.CurrentDomain.BaseDirectory + @"util/dfu-st.exe";
                     utilpath_args = "";
                     doErase = false;
                     utilpath_args_w = String.Format(@"-a 0 -i 0 -s 0x08000000:leave -D ""{0}"" -d 0483:df11", firmwarePath);
@@ -1251,8 +1251,8 @@ namespace Nodle_Config_Tool
                     break;
 
                 case NODLE_U1:
-                    firmwarePath = AppDomain.CurrentDomain.BaseDirectory + @"firmware\Nodle_U1.hex"; //u1
-                    utilpath = AppDomain.CurrentDomain.BaseDirectory + @"util\dfu-at.exe";
+                    firmwarePath = AppDomain.CurrentDomain.BaseDirectory + @"firmware/Nodle_U1.hex"; //u1
+                    utilpath = AppDomain.CurrentDomain.BaseDirectory + @"util/dfu-at.exe";
                     utilpath_args = "atmega32u4 erase --force";
                     doErase = true;
                     utilpath_args_w = String.Format(@"atmega32u4 flash ""{0}""", firmwarePath);
