@@ -156,17 +156,31 @@ namespace Nodle_Config_Tool.Tests
                     ? message.GetValue(dialog)
                     : string.Join(" ", dialog.Controls.OfType<Label>().Select(l => l.Text))));
                 var answer = _answers.Count > 0 ? _answers.Dequeue() : (d => d.Close());
-                dialog.BeginInvoke(answer, dialog);
+                dialog.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        answer(dialog);
+                    }
+                    catch (Exception exception)
+                    {
+                        Dialogs.Add("answer failed: " + exception);
+                        dialog.Close();
+                    }
+                }));
             }
         }
 
         public void Dispose()
         {
-            if (Form.ConnectionStatus)
+            if (!Form.IsDisposed)
             {
-                Form.Disconnect();
+                if (Form.ConnectionStatus)
+                {
+                    Form.Disconnect();
+                }
+                Form.Close();
             }
-            Form.Close();
             Pump();
             _dialogTimer.Dispose();
             Program.DevFunctionsUnlocked = false;

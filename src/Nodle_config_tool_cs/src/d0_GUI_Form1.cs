@@ -128,6 +128,9 @@ namespace Nodle_Config_Tool
             txtDLLVersion.Text = versionLabelText;
 
 
+            cmbStandalone.Items.AddRange(PRepeaterModes);
+            cmbStandalone.ContextMenu = new ContextMenu(); // disable right mouse button menu on combobox
+
             if (Program.CalrotixModeActive)
             {
                 var calrotixMode = new CalrotixMode(this) {Owner = this, StartPosition = FormStartPosition.CenterParent};
@@ -135,9 +138,6 @@ namespace Nodle_Config_Tool
                 calrotixMode.FormBorderStyle = FormBorderStyle.FixedToolWindow;
                 calrotixMode.TopLevel = true;
             }
-
-            cmbStandalone.Items.AddRange(PRepeaterModes);
-            cmbStandalone.ContextMenu = new ContextMenu(); // disable right mouse button menu on combobox
         }
 
         #endregion Constructors
