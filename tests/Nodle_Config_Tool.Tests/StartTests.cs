@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -36,7 +38,12 @@ namespace Nodle_Config_Tool.Tests
                 ui.Form.ConnectionStatus = false;
 
                 // no heartbeat, list check or DMX-in icon timer reaches the closed window
+                var failures = new List<object>();
+                UnhandledExceptionEventHandler failed = (sender, e) => failures.Add(e.ExceptionObject);
+                AppDomain.CurrentDomain.UnhandledException += failed;
                 ui.Pump(1500);
+                AppDomain.CurrentDomain.UnhandledException -= failed;
+                Assert.Empty(failures);
             }
         }
 

@@ -146,8 +146,6 @@ namespace Nodle_Config_Tool
 
         public void ApplicationExit()
         {
-            TimerInterfacesCheck.Dispose();
-            tDmxInIcon.Dispose();
             Marshal.FreeHGlobal(BufferOut);
             Marshal.FreeHGlobal(BufferIn);
             NodleWrapper.CloseAllLinks();
@@ -196,7 +194,7 @@ namespace Nodle_Config_Tool
 
                 for (var i = 0; i < 32; i++)
                 {
-                    if (interfaceList.SerialList[i].Serial.SequenceEqual(NodleWrapper.DefaultSerial.Serial))
+                    if (interfaceList.SerialList[i].Serial.SequenceEqual(NodleWrapper.DefaultSerial.Serial) || !IsHandleCreated)
                     {
                         break;
                     }
@@ -977,6 +975,7 @@ namespace Nodle_Config_Tool
 
         private void resetDmxInIcon(object info)
         {
+            if (!IsHandleCreated) return;
             txtRecieve.Invoke(new Action(() => { txtRecieve.Text = ""; }));
             tDmxInIcon.Change(250, -1);
         }
