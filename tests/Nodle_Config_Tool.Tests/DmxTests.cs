@@ -29,6 +29,9 @@ namespace Nodle_Config_Tool.Tests
                 var bar = ui.Get<ProgressBarEx>("pbInputCh4");
                 ui.WaitFor(() => bar.Value == 200 && bar.Text == "200");
                 Assert.Equal(0, ui.Get<ProgressBarEx>("pbInputCh3").Value);
+
+                ui.Click("btnConnection");
+                Assert.Equal(0, bar.Value);
             }
         }
 

@@ -468,7 +468,7 @@ namespace Nodle_Config_Tool
             treeInterfaces.Enabled = true;
             treeInterfaces.Nodes.Clear();
             btnConnection.Text = "Connect";
-            foreach (Control control in grpDMXInView.Controls)
+            foreach (Control control in tableLayoutPanel4.Controls)
             {
                 if (control is ProgressBarEx)
                 {
