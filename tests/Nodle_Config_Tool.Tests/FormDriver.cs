@@ -19,6 +19,7 @@ namespace Nodle_Config_Tool.Tests
         // the stand-in interfaces, each test using its own where it changes them
         public const string Calrotix = "0000000000000001";
         public const string U1 = "0000000000000042";
+        public const string U1Quit = "0000000000000044";
         public const string U1Parameters = "0000000000000043";
         public const string U1Serial = "0000000000000100";
         public const string U1Old = "0000000000000015";
@@ -40,7 +41,7 @@ namespace Nodle_Config_Tool.Tests
                 BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
             setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/";
             Environment.SetEnvironmentVariable("NODLE_DEVICES", string.Join(",",
-                "1:" + Calrotix + ":1.0.7", "1:" + U1 + ":1.0.7", "1:" + U1Parameters + ":1.0.7",
+                "1:" + Calrotix + ":1.0.7", "1:" + U1 + ":1.0.7", "1:" + U1Quit + ":1.0.7", "1:" + U1Parameters + ":1.0.7",
                 "1:" + U1Serial + ":1.0.7", "1:" + U1Old + ":1.0.4", "3:" + R4S + ":1.0.0",
                 "3:" + R4SSerial + ":1.0.0", "9:" + Unknown + ":1.0.0"));
         }
@@ -178,6 +179,8 @@ namespace Nodle_Config_Tool.Tests
                 if (Form.ConnectionStatus)
                 {
                     Form.Disconnect();
+                    // callbacks the interfaces made before that finish into the open window
+                    Pump();
                 }
                 Form.Close();
             }

@@ -29,7 +29,7 @@ namespace Nodle_Config_Tool.Tests
         {
             using (var ui = new FormDriver())
             {
-                ui.Connect(FormDriver.U1);
+                ui.Connect(FormDriver.U1Quit);
                 ui.WaitFor(() => ui.Get<TextBox>("txtHeartbeat").Text != "", 2500);
 
                 ui.ClickMenu("quitToolStripMenuItem");
