@@ -101,7 +101,7 @@ namespace Nodle_Config_Tool.Tests
             while (!condition() && watch.ElapsedMilliseconds < milliseconds)
             {
                 Application.DoEvents();
-                Thread.Sleep(10);
+                Thread.Sleep(1);
             }
             Application.DoEvents();
             if (mustHold)
@@ -179,11 +179,23 @@ namespace Nodle_Config_Tool.Tests
                 if (Form.ConnectionStatus)
                 {
                     Form.Disconnect();
-                    // callbacks the interfaces made before that finish into the open window
-                    Pump();
+                    // the interfaces' last callbacks finish into the open window: the DMX-in icon stays off
+                    var received = Get<TextBox>("txtRecieve");
+                    var quiet = Stopwatch.StartNew();
+                    WaitFor(() =>
+                    {
+                        if (received.Text != "")
+                        {
+                            quiet.Restart();
+                        }
+                        return quiet.ElapsedMilliseconds > 300;
+                    }, 20000);
                 }
                 Form.Close();
             }
+            // a window closed without Disconnect (Quit, a stored serial) leaves its DMX-in callback
+            // with the driver; the program's process, and the driver's with it, would end here
+            NodleWrapper.UnregisterInputChangeBlockNotification();
             Pump();
             _dialogTimer.Dispose();
             Program.DevFunctionsUnlocked = false;

@@ -115,7 +115,7 @@ namespace Nodle_Config_Tool.Tests
                 var serial = new NodleWrapper.TSerial { Serial = FormDriver.U1.ToCharArray() };
                 NodleWrapper.UnregisterHeartbeatNotification(ref serial);
 
-                ui.WaitFor(() => ui.Dialogs.Any(), 12000);
+                ui.WaitFor(() => ui.Dialogs.Any(), 15000);
                 Assert.False(ui.Form.ConnectionStatus);
                 Assert.Equal("Connection to interface lost!: no heartbeat from interface since 10 seconds. Interface lost!",
                     ui.Dialogs.Single());

@@ -312,7 +312,7 @@ namespace Nodle_Config_Tool
                 NodleWrapper.RegisterInputChangeBlockNotification(inputChangeBlockDelegate);
                 if (_useHeartbeat)
                 {
-                    Task.Factory.StartNew(HeartbeatWatchdog);
+                    Task.Factory.StartNew(HeartbeatWatchdog, TaskCreationOptions.LongRunning);
                 }
 
                 NodleWrapper.SetInterfaceMode(ref Interface, (byte) interfacemode);
