@@ -37,7 +37,7 @@ namespace Nodle_Config_Tool.Tests
                 // the program ends here; its heartbeat watchdog with it
                 ui.Form.ConnectionStatus = false;
 
-                // no heartbeat, list check or DMX-in icon timer reaches the closed window
+                // the link is closed: no heartbeat reaches the closed window
                 var failures = new List<object>();
                 UnhandledExceptionEventHandler failed = (sender, e) => failures.Add(e.ExceptionObject);
                 AppDomain.CurrentDomain.UnhandledException += failed;
