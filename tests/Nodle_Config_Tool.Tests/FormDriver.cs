@@ -76,6 +76,16 @@ namespace Nodle_Config_Tool.Tests
             get { return Get<TextBox>("txtConsole").Text; }
         }
 
+        // the parameter boxes: break, mark, interbyte, interframe, channel count, start byte
+        public decimal[] Timings
+        {
+            get
+            {
+                return new[] { "Breaktime", "Marktime", "Interbyte", "Interframe", "Channelcount", "Startbyte" }
+                    .Select(name => Get<NumericUpDown>("numeric" + name).Value).ToArray();
+            }
+        }
+
         public void Click(string button)
         {
             Get<Button>(button).PerformClick();
@@ -136,11 +146,6 @@ namespace Nodle_Config_Tool.Tests
                 }
                 dialog.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
             });
-        }
-
-        public void Answer(Action<Form> answer)
-        {
-            _answers.Enqueue(answer);
         }
 
         private void AnswerDialogs(object sender, EventArgs e)

@@ -39,7 +39,7 @@ namespace Nodle_Config_Tool.Tests
                 Assert.Contains("Found Nodle U1. FW-Version supports Heartbeat - using Heartbeat!", ui.Console);
                 Assert.Equal("Nodle U1", ui.Get<TextBox>("txtInterfaceModel").Text);
                 Assert.Equal("1.07", ui.Get<TextBox>("txtFirmwareVersion").Text);
-                Assert.Equal(new decimal[] { 22, 7, 0, 10, 512, 0 }, Timings(ui));
+                Assert.Equal(new decimal[] { 22, 7, 0, 10, 512, 0 }, ui.Timings);
                 Assert.Equal(FormDriver.U1, SerialBoxes(ui));
                 Assert.True(ui.Get<GroupBox>("grpTest").Enabled);
                 Assert.True(ui.Get<GroupBox>("grpDMXInView").Enabled);
@@ -52,7 +52,7 @@ namespace Nodle_Config_Tool.Tests
 
                 Assert.False(ui.Form.ConnectionStatus);
                 Assert.Equal("", ui.Get<TextBox>("txtInterfaceModel").Text);
-                Assert.Equal(new decimal[] { 0, 0, 0, 0, 0, 0 }, Timings(ui));
+                Assert.Equal(new decimal[] { 0, 0, 0, 0, 0, 0 }, ui.Timings);
                 Assert.False(ui.Get<GroupBox>("grpBoxParameter").Enabled);
                 Assert.Equal("Connect", ui.Get<Button>("btnConnection").Text);
                 ui.Node(FormDriver.U1);
@@ -120,12 +120,6 @@ namespace Nodle_Config_Tool.Tests
                 Assert.Equal("Connection to interface lost!: no heartbeat from interface since 10 seconds. Interface lost!",
                     ui.Dialogs.Single());
             }
-        }
-
-        private static decimal[] Timings(FormDriver ui)
-        {
-            return new[] { "Breaktime", "Marktime", "Interbyte", "Interframe", "Channelcount", "Startbyte" }
-                .Select(name => ui.Get<NumericUpDown>("numeric" + name).Value).ToArray();
         }
 
         private static string SerialBoxes(FormDriver ui)

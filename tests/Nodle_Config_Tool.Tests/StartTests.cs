@@ -92,8 +92,7 @@ namespace Nodle_Config_Tool.Tests
                 Assert.False(Program.CalrotixModeActive);
 
                 ui.Connect("0000000000004711");
-                Assert.Equal(new decimal[] { 25, 107, 2, 18, 512, 0 }, new[] { "Breaktime", "Marktime", "Interbyte",
-                    "Interframe", "Channelcount", "Startbyte" }.Select(name => ui.Get<NumericUpDown>("numeric" + name).Value));
+                Assert.Equal(new decimal[] { 25, 107, 2, 18, 512, 0 }, ui.Timings);
             }
         }
     }
