@@ -855,11 +855,14 @@ namespace Nodle_Config_Tool
             {
                 if (swHeartbeat.ElapsedMilliseconds > 10000)
                 {
-                    this.Invoke(new MethodInvoker(() => Disconnect()));
-                    MessageBox.Show("no heartbeat from interface since " + MIN_INTERFRAMETIME +
-                                    " seconds. Interface lost!", "Connection to interface lost!",
-                        MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1,
-                        MessageBoxOptions.DefaultDesktopOnly);
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        Disconnect();
+                        MessageBox.Show("no heartbeat from interface since " + MIN_INTERFRAMETIME +
+                                        " seconds. Interface lost!", "Connection to interface lost!",
+                            MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1,
+                            MessageBoxOptions.DefaultDesktopOnly);
+                    }));
                 }
             }
         }
