@@ -158,7 +158,8 @@ namespace Nodle_Config_Tool.Tests
                 }
                 _answered.Add(dialog);
                 var message = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                Dialogs.Add(dialog.Text + ": " + (message != null
+                // under Mono a box shown from another thread takes the window's X events
+                Dialogs.Add((dialog.InvokeRequired ? "shown off the window's thread: " : "") + dialog.Text + ": " + (message != null
                     ? message.GetValue(dialog)
                     : string.Join(" ", dialog.Controls.OfType<Label>().Select(l => l.Text))));
                 var answer = _answers.Count > 0 ? _answers.Dequeue() : (d => d.Close());
