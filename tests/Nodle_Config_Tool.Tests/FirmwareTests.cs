@@ -63,6 +63,30 @@ namespace Nodle_Config_Tool.Tests
         }
 
         [Fact]
+        public void UpgradeKillsAToolThatHangs()
+        {
+            using (var ui = new FormDriver())
+            {
+                var tool = AppDomain.CurrentDomain.BaseDirectory + "util/dfu-at.exe";
+                var standIn = File.ReadAllText(tool);
+                File.WriteAllText(tool, "#!/bin/sh\nexec sleep 20\n"); // written over it, so it stays executable
+                try
+                {
+                    ui.Connect(FormDriver.U1);
+                    ui.Answer("Yes");
+                    ui.ClickMenu("flashFirmwareToolStripMenuItem");
+
+                    Assert.Equal("Error: Something has gone wrong during flash erase.\nDFU-Process timed out\nkilled process",
+                        ui.Dialogs.Last());
+                }
+                finally
+                {
+                    File.WriteAllText(tool, standIn);
+                }
+            }
+        }
+
+        [Fact]
         public void BlankControllerIsAU1UnlessDevAsksForTheType()
         {
             using (var ui = new FormDriver())

@@ -134,9 +134,9 @@ namespace Nodle_Config_Tool
             if (Program.CalrotixModeActive)
             {
                 var calrotixMode = new CalrotixMode(this) {Owner = this, StartPosition = FormStartPosition.CenterParent};
-                calrotixMode.ShowDialog();
                 calrotixMode.FormBorderStyle = FormBorderStyle.FixedToolWindow;
                 calrotixMode.TopLevel = true;
+                calrotixMode.ShowDialog();
             }
         }
 
@@ -146,9 +146,9 @@ namespace Nodle_Config_Tool
 
         public void ApplicationExit()
         {
+            NodleWrapper.CloseAllLinks();
             Marshal.FreeHGlobal(BufferOut);
             Marshal.FreeHGlobal(BufferIn);
-            NodleWrapper.CloseAllLinks();
         }
 
         #region Menu Events
@@ -310,13 +310,13 @@ namespace Nodle_Config_Tool
                     NodleWrapper.RegisterHeartbeatNotification(ref Interface, heartbeatDelegate);
                 }
                 NodleWrapper.RegisterInputChangeBlockNotification(inputChangeBlockDelegate);
+                ConnectionStatus = true;
                 if (_useHeartbeat)
                 {
                     Task.Factory.StartNew(HeartbeatWatchdog, TaskCreationOptions.LongRunning);
                 }
 
                 NodleWrapper.SetInterfaceMode(ref Interface, (byte) interfacemode);
-                ConnectionStatus = true;
                 txtFirmwareVersion.Text = major + "." + minor + build;
                 txtInterfaceModel.Text = getInterfaceType(Interface);
                 treeInterfaces.Enabled = false;
@@ -572,9 +572,8 @@ namespace Nodle_Config_Tool
 
         private void BtnReadParameter_Click(object sender, EventArgs e)
         {
-            if (ConnectionStatus)
+            if (ConnectionStatus && getConfig())
             {
-                getConfig();
                 numericBreaktime.Value = breaktime;
                 numericMarktime.Value = marktime;
                 numericInterbyte.Value = interbytetime;
@@ -637,10 +636,13 @@ namespace Nodle_Config_Tool
             WriteConsoleLine("Stored timing configuartion to EEPROM");
 
             //Nodle repeater mode
-            NodleWrapper.Set_Repeater_Mode(ref Interface, (byte) repeatermode);
+            if (RepMode >= 0 && getInterfaceType(Interface) == NODLE_U1 && VersionGE(1, 0, 7))
+            {
+                NodleWrapper.Set_Repeater_Mode(ref Interface, (byte) repeatermode);
 
-            //debug
-            WriteConsoleLine("Changed repeater mode to '{0}'", cmbStandalone.Text);
+                //debug
+                WriteConsoleLine("Changed repeater mode to '{0}'", cmbStandalone.Text);
+            }
 
             numericBreaktime.ForeColor = Color.Green;
             numericMarktime.ForeColor = Color.Green;
@@ -1163,7 +1165,7 @@ namespace Nodle_Config_Tool
             Random rand = new Random();
             for (var i = 0; i < dmxOut.Length; i++)
             {
-                dmxOut[i] = (byte)rand.Next(255);
+                dmxOut[i] = (byte)rand.Next(256);
             }
             SendDMX(dmxOut);
             int channel;
@@ -1300,8 +1302,8 @@ namespace Nodle_Config_Tool
                     eraser.StartInfo.RedirectStandardOutput = true;
                     eraser.StartInfo.CreateNoWindow = true;
                     eraser.Start();
-                    WriteConsoleLine(eraser.StandardOutput.ReadToEnd());
-                    WriteConsoleLine(eraser.StandardError.ReadToEnd());
+                    var eraserOutput = eraser.StandardOutput.ReadToEndAsync();
+                    var eraserError = eraser.StandardError.ReadToEndAsync();
                     eraser.WaitForExit(10000);
                     if (!eraser.HasExited)
                     {
@@ -1313,6 +1315,8 @@ namespace Nodle_Config_Tool
                         Cursor.Current = Cursors.Default;
                         return;
                     }
+                    WriteConsoleLine(eraserOutput.Result);
+                    WriteConsoleLine(eraserError.Result);
                     if (!eraser.ExitCode.Equals(0))
                     {
                         MessageBox.Show(String.Format("Something has gone wrong during flash erase." + "\n" +
@@ -1341,8 +1345,8 @@ namespace Nodle_Config_Tool
                     writer.StartInfo.RedirectStandardOutput = true;
                     writer.StartInfo.CreateNoWindow = true;
                     writer.Start();
-                    WriteConsoleLine(writer.StandardOutput.ReadToEnd());
-                    WriteConsoleLine(writer.StandardError.ReadToEnd());
+                    var writerOutput = writer.StandardOutput.ReadToEndAsync();
+                    var writerError = writer.StandardError.ReadToEndAsync();
                     writer.WaitForExit(10000);
                     if (!writer.HasExited)
                     {
@@ -1354,6 +1358,8 @@ namespace Nodle_Config_Tool
                         Cursor.Current = Cursors.Default;
                         return;
                     }
+                    WriteConsoleLine(writerOutput.Result);
+                    WriteConsoleLine(writerError.Result);
                     if (!writer.ExitCode.Equals(0))
                     {
                         MessageBox.Show(String.Format("Something has gone wrong during flash programming." + "\n" +
@@ -1574,9 +1580,9 @@ namespace Nodle_Config_Tool
                 }
                 Program.CalrotixModeActive = true;
                 var calrotixMode = new CalrotixMode(this) { Owner = this, StartPosition = FormStartPosition.CenterParent };
-                calrotixMode.ShowDialog();
                 calrotixMode.FormBorderStyle = FormBorderStyle.FixedToolWindow;
                 calrotixMode.TopLevel = true;
+                calrotixMode.ShowDialog();
             }
         }
 
