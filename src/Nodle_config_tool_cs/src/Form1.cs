@@ -855,12 +855,12 @@ namespace Nodle_Config_Tool
 
             while (ConnectionStatus)
             {
-                if (swHeartbeat.ElapsedMilliseconds > 10000)
+                if (swHeartbeat.ElapsedMilliseconds > HEARTBEAT_TIMEOUT_MS)
                 {
                     this.Invoke(new MethodInvoker(() =>
                     {
                         Disconnect();
-                        MessageBox.Show("no heartbeat from interface since " + MIN_INTERFRAMETIME +
+                        MessageBox.Show("no heartbeat from interface since " + HEARTBEAT_TIMEOUT_MS / 1000 +
                                         " seconds. Interface lost!", "Connection to interface lost!",
                             MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1,
                             MessageBoxOptions.DefaultDesktopOnly);
