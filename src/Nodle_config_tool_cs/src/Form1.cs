@@ -892,7 +892,7 @@ namespace Nodle_Config_Tool
         private void InputChangeBlockCallback(byte Block)
         {
             byte[] inBytes = new byte[16];
-            Marshal.Copy(DMXUtils.Offset(BufferIn, dmxIn_offset), inBytes, 0, inBytes.Length);
+            Marshal.Copy(IntPtr.Add(BufferIn, dmxIn_offset), inBytes, 0, inBytes.Length);
 
             txtRecieve.Invoke(new Action(() => { txtRecieve.Text = "⮞"; }));
 
