@@ -107,7 +107,7 @@ namespace Nodle_Config_Tool
 
             //populate label with dll version
             var version = FileVersionInfo.GetVersionInfo(AppDomain.CurrentDomain.BaseDirectory + @"dll/NodleUSB.dll");
-            var versionLabelText = new string(new char[0]);
+            var versionLabelText = "";
             try
             {
                 versionLabelText = version.ProductVersion.ToString();
@@ -204,10 +204,10 @@ namespace Nodle_Config_Tool
                         treeInterfaces.Invoke(new Action(() =>
                         {
                             treeInterfaces.BeginUpdate();
-                            if (!treeInterfaces.Nodes.ContainsKey(iFaceType.ToString()))
+                            if (!treeInterfaces.Nodes.ContainsKey(iFaceType))
                             {
-                                var newNode = treeInterfaces.Nodes.Add(iFaceType.ToString());
-                                newNode.Name = iFaceType.ToString();
+                                var newNode = treeInterfaces.Nodes.Add(iFaceType);
+                                newNode.Name = iFaceType;
                                 _unselectableNodes.Add(newNode);
                             }
                             if (!treeInterfaces.Nodes[iFaceType].Nodes.ContainsKey(interfaceList.SerialList[i].ToString()))
@@ -361,25 +361,25 @@ namespace Nodle_Config_Tool
                 numericStartbyte.Value = startbyte;
 
                 // update serial fields
-                txtSerial0.Text = Interface.Serial.ToArray()[15].ToString();
-                txtSerial1.Text = Interface.Serial.ToArray()[14].ToString();
-                txtSerial2.Text = Interface.Serial.ToArray()[13].ToString();
-                txtSerial3.Text = Interface.Serial.ToArray()[12].ToString();
-                txtSerial4.Text = Interface.Serial.ToArray()[11].ToString();
-                txtSerial5.Text = Interface.Serial.ToArray()[10].ToString();
-                txtSerial6.Text = Interface.Serial.ToArray()[9].ToString();
+                txtSerial0.Text = Interface.Serial[15].ToString();
+                txtSerial1.Text = Interface.Serial[14].ToString();
+                txtSerial2.Text = Interface.Serial[13].ToString();
+                txtSerial3.Text = Interface.Serial[12].ToString();
+                txtSerial4.Text = Interface.Serial[11].ToString();
+                txtSerial5.Text = Interface.Serial[10].ToString();
+                txtSerial6.Text = Interface.Serial[9].ToString();
                 // update serial fields depending on device type
                 if (getInterfaceType(Interface) != NODLE_R4S)
                 {
-                    txtSerial7.Text = Interface.Serial.ToArray()[8].ToString();
-                    txtSerial8.Text = Interface.Serial.ToArray()[7].ToString();
-                    txtSerial9.Text = Interface.Serial.ToArray()[6].ToString();
-                    txtSerial10.Text = Interface.Serial.ToArray()[5].ToString();
-                    txtSerial11.Text = Interface.Serial.ToArray()[4].ToString();
-                    txtSerial12.Text = Interface.Serial.ToArray()[3].ToString();
-                    txtSerial13.Text = Interface.Serial.ToArray()[2].ToString();
-                    txtSerial14.Text = Interface.Serial.ToArray()[1].ToString();
-                    txtSerial15.Text = Interface.Serial.ToArray()[0].ToString();
+                    txtSerial7.Text = Interface.Serial[8].ToString();
+                    txtSerial8.Text = Interface.Serial[7].ToString();
+                    txtSerial9.Text = Interface.Serial[6].ToString();
+                    txtSerial10.Text = Interface.Serial[5].ToString();
+                    txtSerial11.Text = Interface.Serial[4].ToString();
+                    txtSerial12.Text = Interface.Serial[3].ToString();
+                    txtSerial13.Text = Interface.Serial[2].ToString();
+                    txtSerial14.Text = Interface.Serial[1].ToString();
+                    txtSerial15.Text = Interface.Serial[0].ToString();
                 }
                 else
                 {
@@ -439,12 +439,12 @@ namespace Nodle_Config_Tool
                 NodleWrapper.Get_Repeater_Mode(ref Interface, ref repeaterRead);
             }
 
-            if (Convert.ToInt32(breaktimeRead) == 0 &&
-                Convert.ToInt32(marktimeRead) == 0 &&
-                Convert.ToInt32(interbytetimeRead) == 0 &&
-                Convert.ToInt32(interframetimeRead) == 0 &&
-                Convert.ToInt32(channelcountRead) == 0 &&
-                Convert.ToInt32(startbyteRead) == 0)
+            if (breaktimeRead == 0 &&
+                marktimeRead == 0 &&
+                interbytetimeRead == 0 &&
+                interframetimeRead == 0 &&
+                channelcountRead == 0 &&
+                startbyteRead == 0)
             {
                 WriteConsoleLine("A different application seems to access the interface.\nPlease close all other applications that could control this interface, then disable and enable it again.");
                 return false;
@@ -733,67 +733,67 @@ namespace Nodle_Config_Tool
             Array.Clear(newSerialNumber.Serial, 0, newSerialNumber.Serial.Length);
             if (!String.IsNullOrEmpty(txtSerial15.Text))
             {
-                newSerialNumber.Serial[0] = txtSerial15.Text.ToCharArray()[0];
+                newSerialNumber.Serial[0] = txtSerial15.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial14.Text))
             {
-                newSerialNumber.Serial[1] = txtSerial14.Text.ToCharArray()[0];
+                newSerialNumber.Serial[1] = txtSerial14.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial13.Text))
             {
-                newSerialNumber.Serial[2] = txtSerial13.Text.ToCharArray()[0];
+                newSerialNumber.Serial[2] = txtSerial13.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial12.Text))
             {
-                newSerialNumber.Serial[3] = txtSerial12.Text.ToCharArray()[0];
+                newSerialNumber.Serial[3] = txtSerial12.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial11.Text))
             {
-                newSerialNumber.Serial[4] = txtSerial11.Text.ToCharArray()[0];
+                newSerialNumber.Serial[4] = txtSerial11.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial10.Text))
             {
-                newSerialNumber.Serial[5] = txtSerial10.Text.ToCharArray()[0];
+                newSerialNumber.Serial[5] = txtSerial10.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial9.Text))
             {
-                newSerialNumber.Serial[6] = txtSerial9.Text.ToCharArray()[0];
+                newSerialNumber.Serial[6] = txtSerial9.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial8.Text))
             {
-                newSerialNumber.Serial[7] = txtSerial8.Text.ToCharArray()[0];
+                newSerialNumber.Serial[7] = txtSerial8.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial7.Text))
             {
-                newSerialNumber.Serial[8] = txtSerial7.Text.ToCharArray()[0];
+                newSerialNumber.Serial[8] = txtSerial7.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial6.Text))
             {
-                newSerialNumber.Serial[9] = txtSerial6.Text.ToCharArray()[0];
+                newSerialNumber.Serial[9] = txtSerial6.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial5.Text))
             {
-                newSerialNumber.Serial[10] = txtSerial5.Text.ToCharArray()[0];
+                newSerialNumber.Serial[10] = txtSerial5.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial4.Text))
             {
-                newSerialNumber.Serial[11] = txtSerial4.Text.ToCharArray()[0];
+                newSerialNumber.Serial[11] = txtSerial4.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial3.Text))
             {
-                newSerialNumber.Serial[12] = txtSerial3.Text.ToCharArray()[0];
+                newSerialNumber.Serial[12] = txtSerial3.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial2.Text))
             {
-                newSerialNumber.Serial[13] = txtSerial2.Text.ToCharArray()[0];
+                newSerialNumber.Serial[13] = txtSerial2.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial1.Text))
             {
-                newSerialNumber.Serial[14] = txtSerial1.Text.ToCharArray()[0];
+                newSerialNumber.Serial[14] = txtSerial1.Text[0];
             }
             if (!String.IsNullOrEmpty(txtSerial0.Text))
             {
-                newSerialNumber.Serial[15] = txtSerial0.Text.ToCharArray()[0];
+                newSerialNumber.Serial[15] = txtSerial0.Text[0];
             }
 
             if (getInterfaceType(Interface) == NODLE_R4S)
@@ -1478,22 +1478,22 @@ namespace Nodle_Config_Tool
 
         private void updateDMXInLabels()
         {
-            lblBarCh0.Text = ((1 + dmxIn_offset)).ToString();
-            lblBarCh1.Text = ((2 + dmxIn_offset)).ToString();
-            lblBarCh2.Text = ((3 + dmxIn_offset)).ToString();
-            lblBarCh3.Text = ((4 + dmxIn_offset)).ToString();
-            lblBarCh4.Text = ((5 + dmxIn_offset)).ToString();
-            lblBarCh5.Text = ((6 + dmxIn_offset)).ToString();
-            lblBarCh6.Text = ((7 + dmxIn_offset)).ToString();
-            lblBarCh7.Text = ((8 + dmxIn_offset)).ToString();
-            lblBarCh8.Text = ((9 + dmxIn_offset)).ToString();
-            lblBarCh9.Text = ((10 + dmxIn_offset)).ToString();
-            lblBarCh10.Text = ((11 + dmxIn_offset)).ToString();
-            lblBarCh11.Text = ((12 + dmxIn_offset)).ToString();
-            lblBarCh12.Text = ((13 + dmxIn_offset)).ToString();
-            lblBarCh13.Text = ((14 + dmxIn_offset)).ToString();
-            lblBarCh14.Text = ((15 + dmxIn_offset)).ToString();
-            lblBarCh15.Text = ((16 + dmxIn_offset)).ToString();
+            lblBarCh0.Text = (1 + dmxIn_offset).ToString();
+            lblBarCh1.Text = (2 + dmxIn_offset).ToString();
+            lblBarCh2.Text = (3 + dmxIn_offset).ToString();
+            lblBarCh3.Text = (4 + dmxIn_offset).ToString();
+            lblBarCh4.Text = (5 + dmxIn_offset).ToString();
+            lblBarCh5.Text = (6 + dmxIn_offset).ToString();
+            lblBarCh6.Text = (7 + dmxIn_offset).ToString();
+            lblBarCh7.Text = (8 + dmxIn_offset).ToString();
+            lblBarCh8.Text = (9 + dmxIn_offset).ToString();
+            lblBarCh9.Text = (10 + dmxIn_offset).ToString();
+            lblBarCh10.Text = (11 + dmxIn_offset).ToString();
+            lblBarCh11.Text = (12 + dmxIn_offset).ToString();
+            lblBarCh12.Text = (13 + dmxIn_offset).ToString();
+            lblBarCh13.Text = (14 + dmxIn_offset).ToString();
+            lblBarCh14.Text = (15 + dmxIn_offset).ToString();
+            lblBarCh15.Text = (16 + dmxIn_offset).ToString();
         }
 
         private void nothingToolStripMenuItem_Click(object sender, EventArgs e)
