@@ -596,9 +596,9 @@ namespace Nodle_Config_Tool
 
         public void BtnStoreParameter_Click(object sender, EventArgs e)
         {
-            byte repInterbytetime = 0;
-            if (interbytetime > 0) repInterbytetime |= 0b001;
-            if (interframetime > 0) repInterbytetime |= 0b010;
+            byte txControl = 0;
+            if (interbytetime > 0) txControl |= 0b001;
+            if (interframetime > 0) txControl |= 0b010;
 
             // repeater handling
             var RepMode = Array.IndexOf(PRepeaterModes, cmbStandalone.Text);
@@ -629,7 +629,7 @@ namespace Nodle_Config_Tool
                 deviceLabel = txtDeviceLabel.Text;
             }
             //Nodle timings for DMX
-            NodleWrapper.SetInterfaceAdvTxConfig(ref Interface, repInterbytetime, breaktime, marktime,
+            NodleWrapper.SetInterfaceAdvTxConfig(ref Interface, txControl, breaktime, marktime,
                 interbytetime, interframetime, channelcount, startbyte);
 
             //debug
@@ -1204,8 +1204,8 @@ namespace Nodle_Config_Tool
                 //pops up if blank microcontroller is about to get programmed
                 if (Program.DevFunctionsUnlocked)
                 {
-                    var YesNo = true;
-                    while (YesNo == true)
+                    var askAgain = true;
+                    while (askAgain)
                     {
                         var firmwareTyp = InputBox.Show("1 - Nodle U1 with AtMega32U4\n2 - Nodle R4S with STM32F072C8T6", "Which type of Interface is it?");
                         if (firmwareTyp.ReturnCode == DialogResult.OK)
@@ -1214,11 +1214,11 @@ namespace Nodle_Config_Tool
                             {
                                 case "1":
                                     interfaceType = NODLE_U1;
-                                    YesNo = false;
+                                    askAgain = false;
                                     break;
                                 case "2":
                                     interfaceType = NODLE_R4S;
-                                    YesNo = false;
+                                    askAgain = false;
                                     break;
                                 default:
                                     MessageBox.Show("Invalid Value - please retry", "Oops..", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -1227,7 +1227,7 @@ namespace Nodle_Config_Tool
                         }
                         else
                         {
-                            YesNo = false;
+                            askAgain = false;
                             interfaceType = NODLE_UNKNOWN;
                         }
                     }
